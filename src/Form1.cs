@@ -1,0 +1,445 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Analog1
+{
+    public partial class Form1 : Form
+    {
+        private void DGV_CellValueChanged(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+        {
+           
+            int y = e.RowIndex;
+            try
+            {
+                int valour = checked(2 * (y + 1) + 5);
+                switch (e.ColumnIndex)
+                {
+                    case 1:
+                        string text2 = Conversions.ToString(this.DGV[1, y].Value);
+
+                        if (Operators.CompareString(text2, "", false) == 0)
+                        {
+                            DGV_CellLeave(RuntimeHelpers.GetObjectValue(sender), e);
+                            return;
+                        }
+                        else
+                        {
+                            if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value)) > Module1_Setting.RXFQMax)
+                            {
+                                this.DGV[1, y].Value = Module1_Setting.RXFQMax;
+                            }
+                            else if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value)) < Module1_Setting.RXFQMin)
+                            {
+                                this.DGV[1, y].Value = Module1_Setting.RXFQMin;
+                            }
+                            this.DGV[1, y].Value = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value)), 5);
+                            if (!Module1_Read_Write.ReadBeginL)
+                            {
+                                Module1_DataPublic.ReadData[5, 0] = 87;
+                                Module1_DataPublic.ReadData[6, 0] = 87;
+                                Module1_DataPublic.ReadData[5, 1] = 0;
+                                Module1_DataPublic.ReadData[6, 1] = 0;
+                                Module1_DataPublic.ReadData[5, 2] = 0;
+                                Module1_DataPublic.ReadData[6, 2] = 8;
+                                Module1_DataPublic.ReadData[5, 3] = 8;
+                                Module1_DataPublic.ReadData[6, 3] = 8;
+                                int num = 4;
+                                do
+                                {
+                                    Module1_DataPublic.ReadData[5, num] = byte.MaxValue;
+                                    Module1_DataPublic.ReadData[6, num] = byte.MaxValue;
+                                    num = checked(num + 1);
+                                }
+                                while (num <= 11);
+                                if ((Module1_DataPublic.ReadData[checked(valour + 1), 8] & 2) / 2 == 0)
+                                {
+                                    checked
+                                    {
+                                        Module1_DataPublic.ReadData[valour + 1, 8] = (byte)((int)Module1_DataPublic.ReadData[valour + 1, 8] | 2);
+                                    }
+                                    this.DGV[2, y].Value = "OFF";
+                                    this.DGV[4, y].Value = "OFF";
+                                    this.DGV[5, y].Value = RuntimeHelpers.GetObjectValue(Column6.Items[1]);
+                                    this.DGV[8, y].Value = RuntimeHelpers.GetObjectValue(Column9.Items[1]);
+                                    this.DGV[9, y].Value = RuntimeHelpers.GetObjectValue(Column10.Items[1]);
+                                    this.DGV[10, y].Value = RuntimeHelpers.GetObjectValue(Column11.Items[1]);
+                                    this.DGV[11, y].Value = RuntimeHelpers.GetObjectValue(Column12.Items[1]);
+                                    this.DGV[12, y].Value = RuntimeHelpers.GetObjectValue(Column13.Items[1]);
+                                }
+                            }
+                            string text = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[1, y].Value, 100000)), " ", "", 1, -1, 0);
+                            if ((Module1_DataPublic.ReadData[checked(valour + 1), 8] & 2) / 2 != 0)
+                            {
+                                Module1_DataPublic.ReadData[checked(valour), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text, 7, 2)));
+                                Module1_DataPublic.ReadData[checked(valour), 5] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text, 5, 2)));
+                                Module1_DataPublic.ReadData[checked(valour), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text, 3, 2)));
+                                Module1_DataPublic.ReadData[checked(valour), 7] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text, 1, 2)));
+                            }
+                            else
+                            {
+                                Module1_DataPublic.ReadData[checked(valour), 4] = (byte)Math.Round(Conversion.Val(text) % 256.0);
+                                Module1_DataPublic.ReadData[checked(valour), 5] = checked((byte)((long)Math.Round(Conversion.Val(text) % 16777216.0 % 65536.0) / 256L));
+                                Module1_DataPublic.ReadData[checked(valour), 6] = checked((byte)((long)Math.Round(Conversion.Val(text) % 16777216.0) / 65536L));
+                                Module1_DataPublic.ReadData[checked(valour), 7] = checked((byte)((long)Math.Round(Conversion.Val(text)) / 16777216L));
+                            }
+                            this.ComboBox14.Items.Clear();
+                            this.ComboBox14.Items.Add("OFF");
+                            int num2 = checked(this.DGV.Rows.Count - 1);
+                            int num3 = 0;
+                            while (num3 <= num2)
+                            {
+                                if (Operators.ConditionalCompareObjectNotEqual(this.DGV[1, num3].Value, null, false))
+                                {
+                                    this.ComboBox14.Items.Add(checked(num3 + 1));
+                                }
+                                num3 = checked(num3 + 1);
+                            }
+                            int num4 = checked(this.ComboBox14.Items.Count - 1);
+                            int num5 = 0;
+                            while (num5 <= num4)
+                            {
+                                int num6 = Module1_DataPublic.ReadData[125, 10] + 1;
+
+                                if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.ComboBox14.Items[num5])) == num6)
+                                {
+                                    this.ComboBox14.SelectedIndex = num5;
+                                    break;
+                                }
+                                if (num5 == checked(this.ComboBox14.Items.Count - 1))
+                                {
+                                    this.ComboBox14.SelectedIndex = 0;
+                                }
+                                num5 = checked(num5 + 1);
+                            }
+                            int num7 = checked(this.DGV.Columns.Count - 1);
+                            int num8 = 2;
+                            while (num8 <= num7)
+                            {
+                                this.DGV[num8, y].ReadOnly = false;
+                                num8 = checked(num8 + 1);
+                            }
+                            if (Conversions.ToBoolean(Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(this.DGV[3, y].Value, null, false), Module1_DataPublic.ReadData[valour, 8] == 255), Module1_DataPublic.ReadData[valour, 9] == 255)))
+                            {
+                                this.DGV[2, y].Value = RuntimeHelpers.GetObjectValue(this.CTCDCS.Items[0]);
+                                this.DGV[3, y].Value = RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value);
+                                this.DGV[4, y].Value = RuntimeHelpers.GetObjectValue(this.CTCDCS.Items[0]);
+                                this.DGV[5, y].Value = RuntimeHelpers.GetObjectValue(this.Column6.Items[1]);
+                                this.DGV[6, y].Value = RuntimeHelpers.GetObjectValue(this.Column7.Items[1]);
+                                this.DGV[7, y].Value = RuntimeHelpers.GetObjectValue(this.Column8.Items[0]);
+                                this.DGV[8, y].Value = RuntimeHelpers.GetObjectValue(this.Column9.Items[1]);
+                                this.DGV[9, y].Value = RuntimeHelpers.GetObjectValue(this.Column10.Items[1]);
+                                this.DGV[10, y].Value = RuntimeHelpers.GetObjectValue(this.Column11.Items[1]);
+                                this.DGV[11, y].Value = RuntimeHelpers.GetObjectValue(this.Column12.Items[1]);
+                                this.DGV[12, y].Value = RuntimeHelpers.GetObjectValue(this.Column13.Items[1]);
+                            }
+                            this.DGV[3, y].Value = RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value);
+                            break;
+                        }
+                    case 2:
+                        {
+
+                            if (Module1_Read_Write.ReadBeginL)
+                                return;
+                            this.DGV[4, e.RowIndex].Value = RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value);
+                            this.DGV[12, e.RowIndex].Value = RuntimeHelpers.GetObjectValue(this.Column13.Items[1]);
+                            if (Operators.ConditionalCompareObjectEqual(this.DGV[2, e.RowIndex].Value, "", false))
+                            {
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = byte.MaxValue;
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = byte.MaxValue;
+                                return;
+                            }
+                            if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "Encrypted", false)))) return;
+
+                            string textValue = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[1, y].Value, 100000)), " ", "", 1, -1, 0);
+                            Module1_DataPublic.ReadData[checked(valour), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 7, 2)));
+                            Module1_DataPublic.ReadData[checked(valour), 5] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 5, 2)));
+                            Module1_DataPublic.ReadData[checked(valour), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 3, 2)));
+                            Module1_DataPublic.ReadData[checked(valour), 7] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 1, 2)));
+                            if (Conversions.ToBoolean(Operators.OrObject(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false)), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false))) && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0)
+                            {
+                                string CTCC = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)));
+                                int lenctc = Strings.Len(CTCC);
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC, checked(lenctc - 1), 2)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC, 1, checked(lenctc - 2)))));
+                                return;
+                            }
+                            if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)), 1), "N", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                            {
+                                bool flag18 = Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 255, false);
+                                if (flag18)
+                                {
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Operators.ModObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 256));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = Conversions.ToByte(Operators.AddObject(128, Operators.IntDivideObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 256)));
+                                }
+                                else
+                                {
+                                    bool flag19checked = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3), "023", false) == 0;
+                                    if (flag19checked)
+                                    {
+                                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Module1_DataPublic.EightToTen("013"));
+                                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = 128;
+                                    }
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = 128;
+                                }
+                            }
+                            else if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)), 1), "I", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                            {
+                                bool flag20 = Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 255, false);
+                                if (flag20)
+                                {
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Operators.ModObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 256));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = Conversions.ToByte(Operators.AddObject(192, Operators.IntDivideObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 256)));
+                                }
+                                else
+                                {
+                                    bool flag21checked = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3), "023", false) == 0;
+                                    if (flag21checked)
+                                    {
+                                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Module1_DataPublic.EightToTen("013"));
+                                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = 128;
+                                    }
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = 192;
+                                }
+                            }
+                            else if (Operators.ConditionalCompareObjectEqual(this.DGV[2, e.RowIndex].Value, "OFF", false))
+                            {
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = byte.MaxValue;
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = byte.MaxValue;
+                            }
+                            else
+                            {
+                                string kvalue = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[2, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                                kvalue = Strings.Replace(kvalue, ",", "", 1, -1, 0);
+                                int lenk = Strings.Len(kvalue);
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(kvalue, checked(lenk - 1), 2)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(kvalue, 1, checked(lenk - 2)))));
+                            }
+                            break;
+
+                        }
+                    case 3:
+                        {
+                            string value = Conversions.ToString(this.DGV[1, e.RowIndex].Value);
+                            string value2 = Conversions.ToString(this.DGV[3, e.RowIndex].Value);
+                            if (Operators.CompareString(value, "", false) == 0 & Operators.CompareString(value2, "", false) == 0)
+                            {
+                                return;
+                            }
+                            if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.DGV[3, e.RowIndex].Value)) > Module1_Setting.RXFQMax)
+                            {
+                                this.DGV[3, e.RowIndex].Value = Module1_Setting.RXFQMax;
+                            }
+                            else if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.DGV[3, e.RowIndex].Value)) < Module1_Setting.RXFQMin)
+                            {
+                                this.DGV[3, e.RowIndex].Value = Module1_Setting.RXFQMin;
+                            }
+                            this.DGV[3, e.RowIndex].Value = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(this.DGV[3, e.RowIndex].Value)), 5);
+                            string text3 = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[3, e.RowIndex].Value, 100000)), " ", "", 1, -1, 0);
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 8] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 7, 2)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 9] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 5, 2)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 10] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 3, 2)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 11] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 1, 2)));
+                            break;
+                        }
+                    case 4:
+                        if (Module1_Read_Write.ReadBeginL)
+                            return;
+                        this.DGV[12, e.RowIndex].Value = RuntimeHelpers.GetObjectValue(this.Column13.Items[1]);
+                        if (Operators.ConditionalCompareObjectEqual(this.DGV[4, e.RowIndex].Value, "", false))
+                        {
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = byte.MaxValue;
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = byte.MaxValue;
+                            return;
+                        }
+                        if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[4, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[4, e.RowIndex].Value, "Encrypted", false)))) return;
+                        if (Conversions.ToBoolean(Operators.OrObject(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false)), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false))))
+                        {
+                            bool flag26 = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) != 0;
+                            if (flag26)
+                            {
+                                string CTCD = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)));
+                                int lenctc2 = Strings.Len(CTCD);
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD, checked(lenctc2 - 1), 2)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD, 1, checked(lenctc2 - 2)))));
+                                return;
+                            }
+                        }
+                        if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)), 1), "N", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                        {
+                            bool flag27 = Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 255, false);
+                            if (flag27)
+                            {
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Operators.ModObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 256));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = Conversions.ToByte(Operators.AddObject(128, Operators.IntDivideObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 256)));
+                            }
+                            else
+                            {
+                                bool flag28checked = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3), "023", false) == 0;
+                                if (flag28checked)
+                                {
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Module1_DataPublic.EightToTen("013"));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = 128;
+                                }
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = 128;
+                            }
+                        }
+                        else if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)), 1), "I", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                        {
+                            bool flag29 = Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 255, false);
+                            if (flag29)
+                            {
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Operators.ModObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 256));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = Conversions.ToByte(Operators.AddObject(192, Operators.IntDivideObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 256)));
+                            }
+                            else
+                            {
+                                bool flag30checked = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3), "023", false) == 0;
+                                if (flag30checked)
+                                {
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Module1_DataPublic.EightToTen("013"));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = 128;
+                                }
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = 192;
+                            }
+                        }
+                        else if (Operators.ConditionalCompareObjectEqual(this.DGV[4, e.RowIndex].Value, "OFF", false))
+                        {
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = byte.MaxValue;
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = byte.MaxValue;
+                        }
+                        else
+                        {
+                            string kvalue2 = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[4, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                            kvalue2 = Strings.Replace(kvalue2, ",", "", 1, -1, 0);
+                            int lenk2 = Strings.Len(kvalue2);
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(kvalue2, checked(lenk2 - 1), 2)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(kvalue2, 1, checked(lenk2 - 2)))));
+                        }
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] | 2);
+                        break;
+                    case 5:
+                        if (Module1_Read_Write.ReadBeginL)
+                            return;
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 239);
+                        bool flag31 = Operators.ConditionalCompareObjectNotEqual(this.DGV[5, e.RowIndex].Value, "", false);
+                        if (flag31)
+                        {
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 16 * this.Column6.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[5, e.RowIndex].Value))));
+                        }
+                        break;
+                    case 6:
+                        if (Module1_Read_Write.ReadBeginL)
+                            return;
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 247);
+                        bool flag32 = Operators.ConditionalCompareObjectNotEqual(this.DGV[6, e.RowIndex].Value, "", false);
+                        if (flag32)
+                        {
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 8 * this.Column7.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[6, e.RowIndex].Value))));
+                        }
+                        break;
+                    case 7:
+                        if (Module1_Read_Write.ReadBeginL)
+                            return;
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 251);
+                        bool flag33 = Operators.ConditionalCompareObjectNotEqual(this.DGV[7, e.RowIndex].Value, "", false);
+                        if (flag33)
+                        {
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 4 * this.Column8.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[7, e.RowIndex].Value))));
+                        }
+                        break;
+                    case 8:
+                        if (Module1_Read_Write.ReadBeginL)
+                            return;
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 254);
+                        bool flag34 = Operators.ConditionalCompareObjectNotEqual(this.DGV[8, e.RowIndex].Value, "", false);
+                        if (flag34)
+                        {
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | this.Column9.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[8, e.RowIndex].Value))));
+                        }
+                        break;
+                    case 9:
+                        if (Module1_Read_Write.ReadBeginL)
+                            return;
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 223);
+                        bool flag35 = Operators.ConditionalCompareObjectNotEqual(this.DGV[9, e.RowIndex].Value, "", false);
+                        if (flag35)
+                        {
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 32 * this.Column10.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[9, e.RowIndex].Value))));
+                        }
+                        break;
+                    case 10:
+                        if (Module1_Read_Write.ReadBeginL)
+                            return;
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 191);
+                        bool flag36 = Operators.ConditionalCompareObjectNotEqual(this.DGV[10, e.RowIndex].Value, "", false);
+                        if (flag36)
+                        {
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 64 * this.Column11.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[10, e.RowIndex].Value))));
+                        }
+                        break;
+                    case 11:
+                        {
+                            if (Module1_Read_Write.ReadBeginL)
+                                return;
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 127);
+                            bool flag37 = Operators.ConditionalCompareObjectNotEqual(this.DGV[11, e.RowIndex].Value, "", false);
+                            if (flag37)
+                            {
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 128 * this.Column12.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[11, e.RowIndex].Value))));
+                            }
+
+                            if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "Encrypted", false)))) return;
+                            if (Conversions.ToBoolean(Operators.OrObject(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false)), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false))))
+                            {
+                                bool flag38 = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0;
+                                if (flag38)
+                                {
+                                    string CTCC2 = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)));
+                                    int lenctc3 = Strings.Len(CTCC2);
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC2, checked(lenctc3 - 1), 2)));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC2, 1, checked(lenctc3 - 2)))));
+                                    string CTCD2 = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)));
+                                    int lenctc4 = Strings.Len(CTCD2);
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD2, checked(lenctc4 - 1), 2)));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD2, 1, checked(lenctc4 - 2)))));
+                                }
+                                break;
+                            }
+                            else
+                            {
+                                string k2value = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[2, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                                k2value = Strings.Replace(k2value, ",", "", 1, -1, 0);
+                                int lenk3 = Strings.Len(k2value);
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k2value, checked(lenk3 - 1), 2)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k2value, 1, checked(lenk3 - 2)))));
+                                string k3value = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[4, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                                k3value = Strings.Replace(k3value, ",", "", 1, -1, 0);
+                                int lenk4 = Strings.Len(k3value);
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k3value, checked(lenk4 - 1), 2)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k3value, 1, checked(lenk4 - 2)))));
+                                break;
+                            }
+
+                        }
+                    case 12:
+                        if (Module1_Read_Write.ReadBeginL)
+                            return;
+                        break;
+                }
+            }
+            catch (Exception ex17)
+            {
+                ProjectData.SetProjectError(ex17);
+                ProjectData.ClearProjectError();
+            }
+        }
+    }
+}
