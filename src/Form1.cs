@@ -9,6 +9,45 @@ namespace Analog1
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+            Module1_DataPublic.CTCIndexLoad();
+            this.CTCDCS.Items.AddRange(Module1_DataPublic.CTCIndex);
+            this.Column5.Items.AddRange(Module1_DataPublic.CTCIndex);
+            this.DGV.Rows.Add(16);
+            for (int i = 0; i < 16; i++)
+            {
+                this.DGV[0, i].Value = i + 1;
+                for (int c = 2; c <= 12; c++)
+                    this.DGV[c, i].ReadOnly = true;
+            }
+        }
+
+        // Mono parses an edit with the converter of the cell's old value, so a frequency cell holding a
+        // number could not be emptied (or take other text): keep the typed text as the Value instead.
+        private void DGV_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
+        {
+            if ((e.Context & DataGridViewDataErrorContexts.Commit) != 0)
+                this.DGV[e.ColumnIndex, e.RowIndex].Value = this.DGV[e.ColumnIndex, e.RowIndex].EditedFormattedValue;
+        }
+
+        private void DGV_CellLeave(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+        {
+            int y = e.RowIndex;
+            if (Operators.CompareString(Conversions.ToString(this.DGV[1, y].Value), "", false) != 0)
+                return;
+            for (int c = 2; c <= 12; c++)
+                this.DGV[c, y].Value = null;
+            for (int c = 2; c <= 12; c++)
+                this.DGV[c, y].ReadOnly = true;
+            for (int num = 4; num <= 11; num++)
+            {
+                Module1_DataPublic.ReadData[checked(2 * (y + 1) + 5), num] = byte.MaxValue;
+                Module1_DataPublic.ReadData[checked(2 * (y + 1) + 6), num] = byte.MaxValue;
+            }
+        }
+
         private void DGV_CellValueChanged(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
            
@@ -36,7 +75,8 @@ namespace Analog1
                             {
                                 this.DGV[1, y].Value = Module1_Setting.RXFQMin;
                             }
-                            this.DGV[1, y].Value = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value)), 5);
+                            double rounded = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value)), 5);
+                            if (!rounded.Equals(this.DGV[1, y].Value)) this.DGV[1, y].Value = rounded;
                             if (!Module1_Read_Write.ReadBeginL)
                             {
                                 Module1_DataPublic.ReadData[5, 0] = 87;
@@ -239,7 +279,8 @@ namespace Analog1
                             {
                                 this.DGV[3, e.RowIndex].Value = Module1_Setting.RXFQMin;
                             }
-                            this.DGV[3, e.RowIndex].Value = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(this.DGV[3, e.RowIndex].Value)), 5);
+                            double rounded3 = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(this.DGV[3, e.RowIndex].Value)), 5);
+                            if (!rounded3.Equals(this.DGV[3, e.RowIndex].Value)) this.DGV[3, e.RowIndex].Value = rounded3;
                             string text3 = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[3, e.RowIndex].Value, 100000)), " ", "", 1, -1, 0);
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 8] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 7, 2)));
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 9] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 5, 2)));
