@@ -38,9 +38,10 @@ namespace Analog1
             if (Operators.CompareString(Conversions.ToString(this.DGV[1, y].Value), "", false) != 0)
                 return;
             for (int c = 2; c <= 12; c++)
+            {
                 this.DGV[c, y].Value = null;
-            for (int c = 2; c <= 12; c++)
                 this.DGV[c, y].ReadOnly = true;
+            }
             for (int num = 4; num <= 11; num++)
             {
                 Module1_DataPublic.ReadData[checked(2 * (y + 1) + 5), num] = byte.MaxValue;
