@@ -186,7 +186,7 @@ namespace Analog1.Tests
         [Fact]
         public void ChannelComboBoxWritesTheChosenChannel()
         {
-            Form.DGV[1, 0].Value = "446.00625";
+            EnterChannel1();
             Form.DGV[1, 2].Value = "446.1";
             Form.ComboBox14.SelectedItem = 3;
             Assert.Equal(2, Module1_DataPublic.ReadData[125, 10]);
