@@ -196,11 +196,14 @@ namespace Analog1
                             if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "Encrypted", false)))) return;
 
                             string textValue = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[1, y].Value, 100000)), " ", "", 1, -1, 0);
-                            Module1_DataPublic.ReadData[checked(valour), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 7, 2)));
-                            Module1_DataPublic.ReadData[checked(valour), 5] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 5, 2)));
-                            Module1_DataPublic.ReadData[checked(valour), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 3, 2)));
-                            Module1_DataPublic.ReadData[checked(valour), 7] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 1, 2)));
-                            if (Conversions.ToBoolean(Operators.OrObject(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false)), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false))) && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0)
+                            if ((Module1_DataPublic.ReadData[checked(valour + 1), 8] & 2) / 2 != 0)
+                            {
+                                Module1_DataPublic.ReadData[checked(valour), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 7, 2)));
+                                Module1_DataPublic.ReadData[checked(valour), 5] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 5, 2)));
+                                Module1_DataPublic.ReadData[checked(valour), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 3, 2)));
+                                Module1_DataPublic.ReadData[checked(valour), 7] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 1, 2)));
+                            }
+                            if (Conversions.ToBoolean(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.OrObject(Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false)))) && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0)
                             {
                                 string CTCC = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)));
                                 int lenctc = Strings.Len(CTCC);
@@ -300,7 +303,7 @@ namespace Analog1
                             return;
                         }
                         if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[4, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[4, e.RowIndex].Value, "Encrypted", false)))) return;
-                        if (Conversions.ToBoolean(Operators.OrObject(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false)), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false))))
+                        if (Conversions.ToBoolean(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.OrObject(Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false)))))
                         {
                             bool flag26 = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) != 0;
                             if (flag26)
@@ -439,7 +442,7 @@ namespace Analog1
                             }
 
                             if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "Encrypted", false)))) return;
-                            if (Conversions.ToBoolean(Operators.OrObject(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false)), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false))))
+                            if (Conversions.ToBoolean(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.OrObject(Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false)))))
                             {
                                 bool flag38 = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0;
                                 if (flag38)
@@ -448,6 +451,8 @@ namespace Analog1
                                     int lenctc3 = Strings.Len(CTCC2);
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC2, checked(lenctc3 - 1), 2)));
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC2, 1, checked(lenctc3 - 2)))));
+                                    if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                                        break;
                                     string CTCD2 = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)));
                                     int lenctc4 = Strings.Len(CTCD2);
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD2, checked(lenctc4 - 1), 2)));
@@ -457,16 +462,22 @@ namespace Analog1
                             }
                             else
                             {
-                                string k2value = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[2, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
-                                k2value = Strings.Replace(k2value, ",", "", 1, -1, 0);
-                                int lenk3 = Strings.Len(k2value);
-                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k2value, checked(lenk3 - 1), 2)));
-                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k2value, 1, checked(lenk3 - 2)))));
-                                string k3value = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[4, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
-                                k3value = Strings.Replace(k3value, ",", "", 1, -1, 0);
-                                int lenk4 = Strings.Len(k3value);
-                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k3value, checked(lenk4 - 1), 2)));
-                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k3value, 1, checked(lenk4 - 2)))));
+                                if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0 & Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "O", false) != 0)
+                                {
+                                    string k2value = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[2, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                                    k2value = Strings.Replace(k2value, ",", "", 1, -1, 0);
+                                    int lenk3 = Strings.Len(k2value);
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k2value, checked(lenk3 - 1), 2)));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k2value, 1, checked(lenk3 - 2)))));
+                                }
+                                if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) != 0 & Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "O", false) != 0)
+                                {
+                                    string k3value = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[4, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                                    k3value = Strings.Replace(k3value, ",", "", 1, -1, 0);
+                                    int lenk4 = Strings.Len(k3value);
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k3value, checked(lenk4 - 1), 2)));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k3value, 1, checked(lenk4 - 2)))));
+                                }
                                 break;
                             }
 

@@ -281,6 +281,7 @@ namespace Analog1
         public static object CTCTo(object V)
         {
             if (Operators.ConditionalCompareObjectEqual(V, "OFF", false)) { return ("FFFF"); }
+            else if (!Information.IsNumeric(V)) { return V; }
             else if (Operators.ConditionalCompareObjectEqual(V, 67.0, false))
             {
                 return ("9ED");
@@ -526,7 +527,7 @@ namespace Analog1
             }
             else if (Operators.CompareString(V, ("0935"), false) == 0)
             {
-                return ("91.5 ");
+                return ("91.5");
             }
             else if (Operators.CompareString(V, ("0909"), false) == 0)
             {
@@ -550,7 +551,7 @@ namespace Analog1
             }
             else if (Operators.CompareString(V, ("08AA"), false) == 0)
             {
-                return ("110.9 ");
+                return ("110.9");
             }
             else if (Operators.CompareString(V, ("08F8"), false) == 0)
             {
@@ -692,7 +693,7 @@ namespace Analog1
             }
             else if (Operators.CompareString(V, ("FFFF") , false)== 0)
             {
-                { return ("0FF"); }
+                { return ("OFF"); }
             }
                 else return V;
 
@@ -724,7 +725,7 @@ namespace Analog1
 
         public static string DEC_to_HEX(long Dec)
         {
-            string DEC_to_HEX = "";
+            string DEC_to_HEX = Dec == 0 ? "0" : "";
             while (Dec > 0)
             {
 

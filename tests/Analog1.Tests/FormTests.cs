@@ -135,13 +135,36 @@ namespace Analog1.Tests
             Assert.Equal(new byte[] { 0x9E, 0x02, 0xEC, 0xC1 }, Bytes(8, 4, 4));
         }
 
-        [Fact]
-        public void EncryptedChannelTakesTheEncryptionTable()
+        [Theory]
+        [InlineData(1, new byte[] { 0xED, 0x09, 0xED, 0x09 })]
+        [InlineData(0, new byte[] { 0x9E, 0x02, 0x9E, 0x02 })]
+        public void EncryptedChannelTakesTheEncryptionTableWhenEncryptionIsOn(int encryption, byte[] tones)
         {
+            Form.ComboBox13.SelectedIndex = encryption;
             EnterChannel1();
             Form.DGV[11, 0].Value = "Yes";
             Form.DGV[2, 0].Value = "67.0";
-            Assert.Equal(new byte[] { 0xED, 0x09, 0xED, 0x09 }, Bytes(8, 4, 4));
+            Assert.Equal(tones, Bytes(8, 4, 4));
+        }
+
+        [Fact]
+        public void EncryptedRxToneEditKeepsAFrequencyReadInBinaryForm()
+        {
+            Module1_Read_Write.ReadBeginL = true;
+            EnterChannel1();
+            Form.DGV[11, 0].Value = "Yes";
+            Module1_Read_Write.ReadBeginL = false;
+            Form.ComboBox13.SelectedIndex = 1;
+            var frequency = Bytes(7, 4, 4);
+            Form.DGV[2, 0].Value = "67.0";
+            Assert.Equal(frequency, Bytes(7, 4, 4));
+        }
+
+        [Fact]
+        public void ToneTablesPassDcsCodesAndReadOffBack()
+        {
+            Assert.Equal("D023N", Module1_DataPublic.CTCTo("D023N"));
+            Assert.Equal("OFF", Module1_DataPublic.CTCToR("FFFF"));
         }
 
         [Theory]
@@ -204,6 +227,30 @@ namespace Analog1.Tests
             Assert.Equal(new byte[] { 0x9E, 0x02, 0x9E, 0x02 }, Bytes(8, 4, 4));
             Form.ComboBox13.SelectedIndex = 1;
             Assert.Equal(new byte[] { 0xED, 0x09, 0xED, 0x09 }, Bytes(8, 4, 4));
+        }
+
+        [Fact]
+        public void EncryptionSwitchGoesPastBlankAndOneSidedChannels()
+        {
+            Form.DGV[11, 0].Value = "是";
+            Form.DGV[1, 1].Value = "446.1";
+            Form.DGV[11, 1].Value = "Yes";
+            Form.DGV[2, 1].Value = "67.0";
+            Form.DGV[4, 1].Value = "D023N";
+            Form.DGV[1, 2].Value = "446.2";
+            Form.DGV[11, 2].Value = "Yes";
+            Form.DGV[2, 2].Value = "67.0";
+            Form.DGV[1, 3].Value = "446.3";
+            Form.DGV[4, 3].Value = "67.0";
+            Form.ComboBox13.SelectedIndex = 1;
+            Assert.Equal(new byte[] { 0xED, 0x09, 0xED, 0x09 }, Bytes(12, 4, 4));
+            Form.DGV[11, 1].Value = "No";
+            Form.DGV[11, 1].Value = "Yes";
+            Assert.Equal(new byte[] { 0xED, 0x09, 0x13, 0x80 }, Bytes(10, 4, 4));
+            Form.ComboBox13.SelectedIndex = 0;
+            Assert.Equal(new byte[] { 0x9E, 0x02, 0x13, 0x80 }, Bytes(10, 4, 4));
+            Assert.Equal(new byte[] { 0x9E, 0x02, 0x9E, 0x02 }, Bytes(12, 4, 4));
+            Assert.Equal(new byte[] { 0xFF, 0xFF, 0x9E, 0x02 }, Bytes(14, 4, 4));
         }
     }
 }
