@@ -213,16 +213,14 @@ namespace Analog1
                             }
                             if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)), 1), "N", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) == 0)
                             {
-                                bool flag18 = Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 255, false);
-                                if (flag18)
+                                if (Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 255, false))
                                 {
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Operators.ModObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 256));
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = Conversions.ToByte(Operators.AddObject(128, Operators.IntDivideObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 256)));
                                 }
                                 else
                                 {
-                                    bool flag19checked = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3), "023", false) == 0;
-                                    if (flag19checked)
+                                    if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3), "023", false) == 0)
                                     {
                                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Module1_DataPublic.EightToTen("013"));
                                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = 128;
@@ -233,16 +231,14 @@ namespace Analog1
                             }
                             else if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)), 1), "I", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) == 0)
                             {
-                                bool flag20 = Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 255, false);
-                                if (flag20)
+                                if (Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 255, false))
                                 {
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Operators.ModObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 256));
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = Conversions.ToByte(Operators.AddObject(192, Operators.IntDivideObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 256)));
                                 }
                                 else
                                 {
-                                    bool flag21checked = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3), "023", false) == 0;
-                                    if (flag21checked)
+                                    if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3), "023", false) == 0)
                                     {
                                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = Conversions.ToByte(Module1_DataPublic.EightToTen("013"));
                                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = 128;
@@ -305,8 +301,7 @@ namespace Analog1
                         if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[4, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[4, e.RowIndex].Value, "Encrypted", false)))) return;
                         if (Conversions.ToBoolean(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.OrObject(Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false)))))
                         {
-                            bool flag26 = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) != 0;
-                            if (flag26)
+                            if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) != 0)
                             {
                                 string CTCD = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)));
                                 int lenctc2 = Strings.Len(CTCD);
@@ -317,16 +312,14 @@ namespace Analog1
                         }
                         if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)), 1), "N", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
                         {
-                            bool flag27 = Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 255, false);
-                            if (flag27)
+                            if (Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 255, false))
                             {
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Operators.ModObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 256));
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = Conversions.ToByte(Operators.AddObject(128, Operators.IntDivideObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 256)));
                             }
                             else
                             {
-                                bool flag28checked = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3), "023", false) == 0;
-                                if (flag28checked)
+                                if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3), "023", false) == 0)
                                 {
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Module1_DataPublic.EightToTen("013"));
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = 128;
@@ -337,16 +330,14 @@ namespace Analog1
                         }
                         else if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)), 1), "I", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
                         {
-                            bool flag29 = Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 255, false);
-                            if (flag29)
+                            if (Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 255, false))
                             {
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Operators.ModObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 256));
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = Conversions.ToByte(Operators.AddObject(192, Operators.IntDivideObject(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 256)));
                             }
                             else
                             {
-                                bool flag30checked = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3), "023", false) == 0;
-                                if (flag30checked)
+                                if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3), "023", false) == 0)
                                 {
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = Conversions.ToByte(Module1_DataPublic.EightToTen("013"));
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = 128;
@@ -374,8 +365,7 @@ namespace Analog1
                         if (Module1_Read_Write.ReadBeginL)
                             return;
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 239);
-                        bool flag31 = Operators.ConditionalCompareObjectNotEqual(this.DGV[5, e.RowIndex].Value, "", false);
-                        if (flag31)
+                        if (Operators.ConditionalCompareObjectNotEqual(this.DGV[5, e.RowIndex].Value, "", false))
                         {
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 16 * this.Column6.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[5, e.RowIndex].Value))));
                         }
@@ -384,8 +374,7 @@ namespace Analog1
                         if (Module1_Read_Write.ReadBeginL)
                             return;
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 247);
-                        bool flag32 = Operators.ConditionalCompareObjectNotEqual(this.DGV[6, e.RowIndex].Value, "", false);
-                        if (flag32)
+                        if (Operators.ConditionalCompareObjectNotEqual(this.DGV[6, e.RowIndex].Value, "", false))
                         {
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 8 * this.Column7.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[6, e.RowIndex].Value))));
                         }
@@ -394,8 +383,7 @@ namespace Analog1
                         if (Module1_Read_Write.ReadBeginL)
                             return;
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 251);
-                        bool flag33 = Operators.ConditionalCompareObjectNotEqual(this.DGV[7, e.RowIndex].Value, "", false);
-                        if (flag33)
+                        if (Operators.ConditionalCompareObjectNotEqual(this.DGV[7, e.RowIndex].Value, "", false))
                         {
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 4 * this.Column8.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[7, e.RowIndex].Value))));
                         }
@@ -404,8 +392,7 @@ namespace Analog1
                         if (Module1_Read_Write.ReadBeginL)
                             return;
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 254);
-                        bool flag34 = Operators.ConditionalCompareObjectNotEqual(this.DGV[8, e.RowIndex].Value, "", false);
-                        if (flag34)
+                        if (Operators.ConditionalCompareObjectNotEqual(this.DGV[8, e.RowIndex].Value, "", false))
                         {
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | this.Column9.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[8, e.RowIndex].Value))));
                         }
@@ -414,8 +401,7 @@ namespace Analog1
                         if (Module1_Read_Write.ReadBeginL)
                             return;
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 223);
-                        bool flag35 = Operators.ConditionalCompareObjectNotEqual(this.DGV[9, e.RowIndex].Value, "", false);
-                        if (flag35)
+                        if (Operators.ConditionalCompareObjectNotEqual(this.DGV[9, e.RowIndex].Value, "", false))
                         {
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 32 * this.Column10.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[9, e.RowIndex].Value))));
                         }
@@ -424,8 +410,7 @@ namespace Analog1
                         if (Module1_Read_Write.ReadBeginL)
                             return;
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 191);
-                        bool flag36 = Operators.ConditionalCompareObjectNotEqual(this.DGV[10, e.RowIndex].Value, "", false);
-                        if (flag36)
+                        if (Operators.ConditionalCompareObjectNotEqual(this.DGV[10, e.RowIndex].Value, "", false))
                         {
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 64 * this.Column11.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[10, e.RowIndex].Value))));
                         }
@@ -435,8 +420,7 @@ namespace Analog1
                             if (Module1_Read_Write.ReadBeginL)
                                 return;
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 127);
-                            bool flag37 = Operators.ConditionalCompareObjectNotEqual(this.DGV[11, e.RowIndex].Value, "", false);
-                            if (flag37)
+                            if (Operators.ConditionalCompareObjectNotEqual(this.DGV[11, e.RowIndex].Value, "", false))
                             {
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 128 * this.Column12.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[11, e.RowIndex].Value))));
                             }
@@ -444,8 +428,7 @@ namespace Analog1
                             if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "Encrypted", false)))) return;
                             if (Conversions.ToBoolean(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.OrObject(Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false)))))
                             {
-                                bool flag38 = Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0;
-                                if (flag38)
+                                if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0)
                                 {
                                     string CTCC2 = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)));
                                     int lenctc3 = Strings.Len(CTCC2);
