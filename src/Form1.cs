@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -63,20 +62,20 @@ namespace Analog1
 
                         if (Operators.CompareString(text2, "", false) == 0)
                         {
-                            DGV_CellLeave(RuntimeHelpers.GetObjectValue(sender), e);
+                            DGV_CellLeave(sender, e);
                             return;
                         }
                         else
                         {
-                            if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value)) > Module1_Setting.RXFQMax)
+                            if (Conversion.Val(this.DGV[1, y].Value) > Module1_Setting.RXFQMax)
                             {
                                 this.DGV[1, y].Value = Module1_Setting.RXFQMax;
                             }
-                            else if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value)) < Module1_Setting.RXFQMin)
+                            else if (Conversion.Val(this.DGV[1, y].Value) < Module1_Setting.RXFQMin)
                             {
                                 this.DGV[1, y].Value = Module1_Setting.RXFQMin;
                             }
-                            double rounded = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value)), 5);
+                            double rounded = Math.Round(Convert.ToDouble(this.DGV[1, y].Value), 5);
                             if (!rounded.Equals(this.DGV[1, y].Value)) this.DGV[1, y].Value = rounded;
                             if (!Module1_Read_Write.ReadBeginL)
                             {
@@ -104,12 +103,12 @@ namespace Analog1
                                     }
                                     this.DGV[2, y].Value = "OFF";
                                     this.DGV[4, y].Value = "OFF";
-                                    this.DGV[5, y].Value = RuntimeHelpers.GetObjectValue(Column6.Items[1]);
-                                    this.DGV[8, y].Value = RuntimeHelpers.GetObjectValue(Column9.Items[1]);
-                                    this.DGV[9, y].Value = RuntimeHelpers.GetObjectValue(Column10.Items[1]);
-                                    this.DGV[10, y].Value = RuntimeHelpers.GetObjectValue(Column11.Items[1]);
-                                    this.DGV[11, y].Value = RuntimeHelpers.GetObjectValue(Column12.Items[1]);
-                                    this.DGV[12, y].Value = RuntimeHelpers.GetObjectValue(Column13.Items[1]);
+                                    this.DGV[5, y].Value = Column6.Items[1];
+                                    this.DGV[8, y].Value = Column9.Items[1];
+                                    this.DGV[9, y].Value = Column10.Items[1];
+                                    this.DGV[10, y].Value = Column11.Items[1];
+                                    this.DGV[11, y].Value = Column12.Items[1];
+                                    this.DGV[12, y].Value = Column13.Items[1];
                                 }
                             }
                             string text = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[1, y].Value, 100000)), " ", "", 1, -1, 0);
@@ -145,7 +144,7 @@ namespace Analog1
                             {
                                 int num6 = Module1_DataPublic.ReadData[125, 10] + 1;
 
-                                if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.ComboBox14.Items[num5])) == num6)
+                                if (Conversion.Val(this.ComboBox14.Items[num5]) == num6)
                                 {
                                     this.ComboBox14.SelectedIndex = num5;
                                     break;
@@ -165,19 +164,19 @@ namespace Analog1
                             }
                             if (Conversions.ToBoolean(Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(this.DGV[3, y].Value, null, false), Module1_DataPublic.ReadData[valour, 8] == 255), Module1_DataPublic.ReadData[valour, 9] == 255)))
                             {
-                                this.DGV[2, y].Value = RuntimeHelpers.GetObjectValue(this.CTCDCS.Items[0]);
-                                this.DGV[3, y].Value = RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value);
-                                this.DGV[4, y].Value = RuntimeHelpers.GetObjectValue(this.CTCDCS.Items[0]);
-                                this.DGV[5, y].Value = RuntimeHelpers.GetObjectValue(this.Column6.Items[1]);
-                                this.DGV[6, y].Value = RuntimeHelpers.GetObjectValue(this.Column7.Items[1]);
-                                this.DGV[7, y].Value = RuntimeHelpers.GetObjectValue(this.Column8.Items[0]);
-                                this.DGV[8, y].Value = RuntimeHelpers.GetObjectValue(this.Column9.Items[1]);
-                                this.DGV[9, y].Value = RuntimeHelpers.GetObjectValue(this.Column10.Items[1]);
-                                this.DGV[10, y].Value = RuntimeHelpers.GetObjectValue(this.Column11.Items[1]);
-                                this.DGV[11, y].Value = RuntimeHelpers.GetObjectValue(this.Column12.Items[1]);
-                                this.DGV[12, y].Value = RuntimeHelpers.GetObjectValue(this.Column13.Items[1]);
+                                this.DGV[2, y].Value = this.CTCDCS.Items[0];
+                                this.DGV[3, y].Value = this.DGV[1, y].Value;
+                                this.DGV[4, y].Value = this.CTCDCS.Items[0];
+                                this.DGV[5, y].Value = this.Column6.Items[1];
+                                this.DGV[6, y].Value = this.Column7.Items[1];
+                                this.DGV[7, y].Value = this.Column8.Items[0];
+                                this.DGV[8, y].Value = this.Column9.Items[1];
+                                this.DGV[9, y].Value = this.Column10.Items[1];
+                                this.DGV[10, y].Value = this.Column11.Items[1];
+                                this.DGV[11, y].Value = this.Column12.Items[1];
+                                this.DGV[12, y].Value = this.Column13.Items[1];
                             }
-                            this.DGV[3, y].Value = RuntimeHelpers.GetObjectValue(this.DGV[1, y].Value);
+                            this.DGV[3, y].Value = this.DGV[1, y].Value;
                             break;
                         }
                     case 2:
@@ -185,8 +184,8 @@ namespace Analog1
 
                             if (Module1_Read_Write.ReadBeginL)
                                 return;
-                            this.DGV[4, e.RowIndex].Value = RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value);
-                            this.DGV[12, e.RowIndex].Value = RuntimeHelpers.GetObjectValue(this.Column13.Items[1]);
+                            this.DGV[4, e.RowIndex].Value = this.DGV[2, e.RowIndex].Value;
+                            this.DGV[12, e.RowIndex].Value = this.Column13.Items[1];
                             if (Operators.ConditionalCompareObjectEqual(this.DGV[2, e.RowIndex].Value, "", false))
                             {
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = byte.MaxValue;
@@ -205,13 +204,13 @@ namespace Analog1
                             }
                             if (Conversions.ToBoolean(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.OrObject(Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false)))) && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0)
                             {
-                                string CTCC = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)));
+                                string CTCC = Conversions.ToString(Module1_DataPublic.CTCTo(this.DGV[2, e.RowIndex].Value));
                                 int lenctc = Strings.Len(CTCC);
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC, checked(lenctc - 1), 2)));
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC, 1, checked(lenctc - 2)))));
                                 return;
                             }
-                            if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)), 1), "N", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                            if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), Strings.Len(this.DGV[2, e.RowIndex].Value), 1), "N", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) == 0)
                             {
                                 if (Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 255, false))
                                 {
@@ -229,7 +228,7 @@ namespace Analog1
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = 128;
                                 }
                             }
-                            else if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)), 1), "I", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                            else if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), Strings.Len(this.DGV[2, e.RowIndex].Value), 1), "I", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) == 0)
                             {
                                 if (Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 2, 3)), 255, false))
                                 {
@@ -271,15 +270,15 @@ namespace Analog1
                             {
                                 return;
                             }
-                            if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.DGV[3, e.RowIndex].Value)) > Module1_Setting.RXFQMax)
+                            if (Conversion.Val(this.DGV[3, e.RowIndex].Value) > Module1_Setting.RXFQMax)
                             {
                                 this.DGV[3, e.RowIndex].Value = Module1_Setting.RXFQMax;
                             }
-                            else if (Conversion.Val(RuntimeHelpers.GetObjectValue(this.DGV[3, e.RowIndex].Value)) < Module1_Setting.RXFQMin)
+                            else if (Conversion.Val(this.DGV[3, e.RowIndex].Value) < Module1_Setting.RXFQMin)
                             {
                                 this.DGV[3, e.RowIndex].Value = Module1_Setting.RXFQMin;
                             }
-                            double rounded3 = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(this.DGV[3, e.RowIndex].Value)), 5);
+                            double rounded3 = Math.Round(Convert.ToDouble(this.DGV[3, e.RowIndex].Value), 5);
                             if (!rounded3.Equals(this.DGV[3, e.RowIndex].Value)) this.DGV[3, e.RowIndex].Value = rounded3;
                             string text3 = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[3, e.RowIndex].Value, 100000)), " ", "", 1, -1, 0);
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 8] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 7, 2)));
@@ -291,7 +290,7 @@ namespace Analog1
                     case 4:
                         if (Module1_Read_Write.ReadBeginL)
                             return;
-                        this.DGV[12, e.RowIndex].Value = RuntimeHelpers.GetObjectValue(this.Column13.Items[1]);
+                        this.DGV[12, e.RowIndex].Value = this.Column13.Items[1];
                         if (Operators.ConditionalCompareObjectEqual(this.DGV[4, e.RowIndex].Value, "", false))
                         {
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = byte.MaxValue;
@@ -303,14 +302,14 @@ namespace Analog1
                         {
                             if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) != 0)
                             {
-                                string CTCD = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)));
+                                string CTCD = Conversions.ToString(Module1_DataPublic.CTCTo(this.DGV[4, e.RowIndex].Value));
                                 int lenctc2 = Strings.Len(CTCD);
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD, checked(lenctc2 - 1), 2)));
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD, 1, checked(lenctc2 - 2)))));
                                 return;
                             }
                         }
-                        if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)), 1), "N", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                        if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), Strings.Len(this.DGV[4, e.RowIndex].Value), 1), "N", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
                         {
                             if (Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 255, false))
                             {
@@ -328,7 +327,7 @@ namespace Analog1
                                 Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = 128;
                             }
                         }
-                        else if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), Strings.Len(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)), 1), "I", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
+                        else if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), Strings.Len(this.DGV[4, e.RowIndex].Value), 1), "I", false) == 0 && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
                         {
                             if (Operators.ConditionalCompareObjectGreater(Module1_DataPublic.EightToTen(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 2, 3)), 255, false))
                             {
@@ -367,7 +366,7 @@ namespace Analog1
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 239);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[5, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 16 * this.Column6.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[5, e.RowIndex].Value))));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 16 * this.Column6.Items.IndexOf(this.DGV[5, e.RowIndex].Value)));
                         }
                         break;
                     case 6:
@@ -376,7 +375,7 @@ namespace Analog1
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 247);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[6, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 8 * this.Column7.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[6, e.RowIndex].Value))));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 8 * this.Column7.Items.IndexOf(this.DGV[6, e.RowIndex].Value)));
                         }
                         break;
                     case 7:
@@ -385,7 +384,7 @@ namespace Analog1
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 251);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[7, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 4 * this.Column8.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[7, e.RowIndex].Value))));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 4 * this.Column8.Items.IndexOf(this.DGV[7, e.RowIndex].Value)));
                         }
                         break;
                     case 8:
@@ -394,7 +393,7 @@ namespace Analog1
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 254);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[8, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | this.Column9.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[8, e.RowIndex].Value))));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | this.Column9.Items.IndexOf(this.DGV[8, e.RowIndex].Value)));
                         }
                         break;
                     case 9:
@@ -403,7 +402,7 @@ namespace Analog1
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 223);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[9, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 32 * this.Column10.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[9, e.RowIndex].Value))));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 32 * this.Column10.Items.IndexOf(this.DGV[9, e.RowIndex].Value)));
                         }
                         break;
                     case 10:
@@ -412,7 +411,7 @@ namespace Analog1
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 191);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[10, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 64 * this.Column11.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[10, e.RowIndex].Value))));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 64 * this.Column11.Items.IndexOf(this.DGV[10, e.RowIndex].Value)));
                         }
                         break;
                     case 11:
@@ -422,7 +421,7 @@ namespace Analog1
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 127);
                             if (Operators.ConditionalCompareObjectNotEqual(this.DGV[11, e.RowIndex].Value, "", false))
                             {
-                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 128 * this.Column12.Items.IndexOf(RuntimeHelpers.GetObjectValue(this.DGV[11, e.RowIndex].Value))));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 128 * this.Column12.Items.IndexOf(this.DGV[11, e.RowIndex].Value)));
                             }
 
                             if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "Encrypted", false)))) return;
@@ -430,13 +429,13 @@ namespace Analog1
                             {
                                 if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0)
                                 {
-                                    string CTCC2 = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[2, e.RowIndex].Value)));
+                                    string CTCC2 = Conversions.ToString(Module1_DataPublic.CTCTo(this.DGV[2, e.RowIndex].Value));
                                     int lenctc3 = Strings.Len(CTCC2);
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC2, checked(lenctc3 - 1), 2)));
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCC2, 1, checked(lenctc3 - 2)))));
                                     if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) == 0)
                                         break;
-                                    string CTCD2 = Conversions.ToString(Module1_DataPublic.CTCTo(RuntimeHelpers.GetObjectValue(this.DGV[4, e.RowIndex].Value)));
+                                    string CTCD2 = Conversions.ToString(Module1_DataPublic.CTCTo(this.DGV[4, e.RowIndex].Value));
                                     int lenctc4 = Strings.Len(CTCD2);
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD2, checked(lenctc4 - 1), 2)));
                                     Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(CTCD2, 1, checked(lenctc4 - 2)))));
