@@ -54,13 +54,13 @@ namespace Analog1
             int y = e.RowIndex;
             try
             {
-                int valour = checked(2 * (y + 1) + 5);
+                int channelRow = checked(2 * (y + 1) + 5);
                 switch (e.ColumnIndex)
                 {
                     case 1:
-                        string text2 = Conversions.ToString(this.DGV[1, y].Value);
+                        string freqText = Conversions.ToString(this.DGV[1, y].Value);
 
-                        if (Operators.CompareString(text2, "", false) == 0)
+                        if (Operators.CompareString(freqText, "", false) == 0)
                         {
                             DGV_CellLeave(sender, e);
                             return;
@@ -95,11 +95,11 @@ namespace Analog1
                                     num = checked(num + 1);
                                 }
                                 while (num <= 11);
-                                if ((Module1_DataPublic.ReadData[checked(valour + 1), 8] & 2) / 2 == 0)
+                                if ((Module1_DataPublic.ReadData[channelRow + 1, 8] & 2) / 2 == 0)
                                 {
                                     checked
                                     {
-                                        Module1_DataPublic.ReadData[valour + 1, 8] = (byte)((int)Module1_DataPublic.ReadData[valour + 1, 8] | 2);
+                                        Module1_DataPublic.ReadData[channelRow + 1, 8] = (byte)((int)Module1_DataPublic.ReadData[channelRow + 1, 8] | 2);
                                     }
                                     this.DGV[2, y].Value = "OFF";
                                     this.DGV[4, y].Value = "OFF";
@@ -111,58 +111,58 @@ namespace Analog1
                                     this.DGV[12, y].Value = Column13.Items[1];
                                 }
                             }
-                            string text = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[1, y].Value, 100000)), " ", "", 1, -1, 0);
-                            if ((Module1_DataPublic.ReadData[checked(valour + 1), 8] & 2) / 2 != 0)
+                            string freqDigits = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[1, y].Value, 100000)), " ", "", 1, -1, 0);
+                            if ((Module1_DataPublic.ReadData[channelRow + 1, 8] & 2) / 2 != 0)
                             {
-                                Module1_DataPublic.ReadData[checked(valour), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text, 7, 2)));
-                                Module1_DataPublic.ReadData[checked(valour), 5] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text, 5, 2)));
-                                Module1_DataPublic.ReadData[checked(valour), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text, 3, 2)));
-                                Module1_DataPublic.ReadData[checked(valour), 7] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text, 1, 2)));
+                                Module1_DataPublic.ReadData[channelRow, 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 7, 2)));
+                                Module1_DataPublic.ReadData[channelRow, 5] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 5, 2)));
+                                Module1_DataPublic.ReadData[channelRow, 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 3, 2)));
+                                Module1_DataPublic.ReadData[channelRow, 7] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 1, 2)));
                             }
                             else
                             {
-                                Module1_DataPublic.ReadData[checked(valour), 4] = (byte)Math.Round(Conversion.Val(text) % 256.0);
-                                Module1_DataPublic.ReadData[checked(valour), 5] = checked((byte)((long)Math.Round(Conversion.Val(text) % 16777216.0 % 65536.0) / 256L));
-                                Module1_DataPublic.ReadData[checked(valour), 6] = checked((byte)((long)Math.Round(Conversion.Val(text) % 16777216.0) / 65536L));
-                                Module1_DataPublic.ReadData[checked(valour), 7] = checked((byte)((long)Math.Round(Conversion.Val(text)) / 16777216L));
+                                Module1_DataPublic.ReadData[channelRow, 4] = (byte)Math.Round(Conversion.Val(freqDigits) % 256.0);
+                                Module1_DataPublic.ReadData[channelRow, 5] = checked((byte)((long)Math.Round(Conversion.Val(freqDigits) % 16777216.0 % 65536.0) / 256L));
+                                Module1_DataPublic.ReadData[channelRow, 6] = checked((byte)((long)Math.Round(Conversion.Val(freqDigits) % 16777216.0) / 65536L));
+                                Module1_DataPublic.ReadData[channelRow, 7] = checked((byte)((long)Math.Round(Conversion.Val(freqDigits)) / 16777216L));
                             }
                             this.ComboBox14.Items.Clear();
                             this.ComboBox14.Items.Add("OFF");
-                            int num2 = checked(this.DGV.Rows.Count - 1);
-                            int num3 = 0;
-                            while (num3 <= num2)
+                            int lastRow = checked(this.DGV.Rows.Count - 1);
+                            int row = 0;
+                            while (row <= lastRow)
                             {
-                                if (Operators.ConditionalCompareObjectNotEqual(this.DGV[1, num3].Value, null, false))
+                                if (Operators.ConditionalCompareObjectNotEqual(this.DGV[1, row].Value, null, false))
                                 {
-                                    this.ComboBox14.Items.Add(checked(num3 + 1));
+                                    this.ComboBox14.Items.Add(checked(row + 1));
                                 }
-                                num3 = checked(num3 + 1);
+                                row = checked(row + 1);
                             }
-                            int num4 = checked(this.ComboBox14.Items.Count - 1);
-                            int num5 = 0;
-                            while (num5 <= num4)
+                            int lastItem = checked(this.ComboBox14.Items.Count - 1);
+                            int item = 0;
+                            while (item <= lastItem)
                             {
-                                int num6 = Module1_DataPublic.ReadData[125, 10] + 1;
+                                int selectedChannel = Module1_DataPublic.ReadData[125, 10] + 1;
 
-                                if (Conversion.Val(this.ComboBox14.Items[num5]) == num6)
+                                if (Conversion.Val(this.ComboBox14.Items[item]) == selectedChannel)
                                 {
-                                    this.ComboBox14.SelectedIndex = num5;
+                                    this.ComboBox14.SelectedIndex = item;
                                     break;
                                 }
-                                if (num5 == checked(this.ComboBox14.Items.Count - 1))
+                                if (item == checked(this.ComboBox14.Items.Count - 1))
                                 {
                                     this.ComboBox14.SelectedIndex = 0;
                                 }
-                                num5 = checked(num5 + 1);
+                                item = checked(item + 1);
                             }
-                            int num7 = checked(this.DGV.Columns.Count - 1);
-                            int num8 = 2;
-                            while (num8 <= num7)
+                            int lastColumn = checked(this.DGV.Columns.Count - 1);
+                            int column = 2;
+                            while (column <= lastColumn)
                             {
-                                this.DGV[num8, y].ReadOnly = false;
-                                num8 = checked(num8 + 1);
+                                this.DGV[column, y].ReadOnly = false;
+                                column = checked(column + 1);
                             }
-                            if (Conversions.ToBoolean(Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(this.DGV[3, y].Value, null, false), Module1_DataPublic.ReadData[valour, 8] == 255), Module1_DataPublic.ReadData[valour, 9] == 255)))
+                            if (Conversions.ToBoolean(Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(this.DGV[3, y].Value, null, false), Module1_DataPublic.ReadData[channelRow, 8] == 255), Module1_DataPublic.ReadData[channelRow, 9] == 255)))
                             {
                                 this.DGV[2, y].Value = this.CTCDCS.Items[0];
                                 this.DGV[3, y].Value = this.DGV[1, y].Value;
@@ -194,13 +194,13 @@ namespace Analog1
                             }
                             if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "Encrypted", false)))) return;
 
-                            string textValue = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[1, y].Value, 100000)), " ", "", 1, -1, 0);
-                            if ((Module1_DataPublic.ReadData[checked(valour + 1), 8] & 2) / 2 != 0)
+                            string freqDigits = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[1, y].Value, 100000)), " ", "", 1, -1, 0);
+                            if ((Module1_DataPublic.ReadData[channelRow + 1, 8] & 2) / 2 != 0)
                             {
-                                Module1_DataPublic.ReadData[checked(valour), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 7, 2)));
-                                Module1_DataPublic.ReadData[checked(valour), 5] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 5, 2)));
-                                Module1_DataPublic.ReadData[checked(valour), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 3, 2)));
-                                Module1_DataPublic.ReadData[checked(valour), 7] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(textValue, 1, 2)));
+                                Module1_DataPublic.ReadData[channelRow, 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 7, 2)));
+                                Module1_DataPublic.ReadData[channelRow, 5] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 5, 2)));
+                                Module1_DataPublic.ReadData[channelRow, 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 3, 2)));
+                                Module1_DataPublic.ReadData[channelRow, 7] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 1, 2)));
                             }
                             if (Conversions.ToBoolean(Operators.AndObject(this.ComboBox13.SelectedIndex == 1, Operators.OrObject(Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "是", false), Operators.CompareObjectEqual(this.DGV[11, e.RowIndex].Value, "Yes", false)))) && Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0)
                             {
@@ -253,20 +253,20 @@ namespace Analog1
                             }
                             else
                             {
-                                string kvalue = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[2, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
-                                kvalue = Strings.Replace(kvalue, ",", "", 1, -1, 0);
-                                int lenk = Strings.Len(kvalue);
-                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(kvalue, checked(lenk - 1), 2)));
-                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(kvalue, 1, checked(lenk - 2)))));
+                                string toneHex = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[2, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                                toneHex = Strings.Replace(toneHex, ",", "", 1, -1, 0);
+                                int toneHexLength = Strings.Len(toneHex);
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, checked(toneHexLength - 1), 2)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, 1, checked(toneHexLength - 2)))));
                             }
                             break;
 
                         }
                     case 3:
                         {
-                            string value = Conversions.ToString(this.DGV[1, e.RowIndex].Value);
-                            string value2 = Conversions.ToString(this.DGV[3, e.RowIndex].Value);
-                            if (Operators.CompareString(value, "", false) == 0 & Operators.CompareString(value2, "", false) == 0)
+                            string rxFreqText = Conversions.ToString(this.DGV[1, e.RowIndex].Value);
+                            string txFreqText = Conversions.ToString(this.DGV[3, e.RowIndex].Value);
+                            if (Operators.CompareString(rxFreqText, "", false) == 0 & Operators.CompareString(txFreqText, "", false) == 0)
                             {
                                 return;
                             }
@@ -278,13 +278,13 @@ namespace Analog1
                             {
                                 this.DGV[3, e.RowIndex].Value = Module1_Setting.RXFQMin;
                             }
-                            double rounded3 = Math.Round(Convert.ToDouble(this.DGV[3, e.RowIndex].Value), 5);
-                            if (!rounded3.Equals(this.DGV[3, e.RowIndex].Value)) this.DGV[3, e.RowIndex].Value = rounded3;
-                            string text3 = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[3, e.RowIndex].Value, 100000)), " ", "", 1, -1, 0);
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 8] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 7, 2)));
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 9] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 5, 2)));
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 10] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 3, 2)));
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 11] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(text3, 1, 2)));
+                            double rounded = Math.Round(Convert.ToDouble(this.DGV[3, e.RowIndex].Value), 5);
+                            if (!rounded.Equals(this.DGV[3, e.RowIndex].Value)) this.DGV[3, e.RowIndex].Value = rounded;
+                            string freqDigits = Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[3, e.RowIndex].Value, 100000)), " ", "", 1, -1, 0);
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 8] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 7, 2)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 9] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 5, 2)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 10] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 3, 2)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 5), 11] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(freqDigits, 1, 2)));
                             break;
                         }
                     case 4:
@@ -352,11 +352,11 @@ namespace Analog1
                         }
                         else
                         {
-                            string kvalue2 = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[4, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
-                            kvalue2 = Strings.Replace(kvalue2, ",", "", 1, -1, 0);
-                            int lenk2 = Strings.Len(kvalue2);
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(kvalue2, checked(lenk2 - 1), 2)));
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(kvalue2, 1, checked(lenk2 - 2)))));
+                            string toneHex = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[4, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                            toneHex = Strings.Replace(toneHex, ",", "", 1, -1, 0);
+                            int toneHexLength = Strings.Len(toneHex);
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, checked(toneHexLength - 1), 2)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, 1, checked(toneHexLength - 2)))));
                         }
                         Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] | 2);
                         break;
@@ -446,19 +446,19 @@ namespace Analog1
                             {
                                 if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "D", false) != 0 & Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[2, e.RowIndex].Value), 1, 1), "O", false) != 0)
                                 {
-                                    string k2value = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[2, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
-                                    k2value = Strings.Replace(k2value, ",", "", 1, -1, 0);
-                                    int lenk3 = Strings.Len(k2value);
-                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k2value, checked(lenk3 - 1), 2)));
-                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k2value, 1, checked(lenk3 - 2)))));
+                                    string toneHex = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[2, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                                    toneHex = Strings.Replace(toneHex, ",", "", 1, -1, 0);
+                                    int toneHexLength = Strings.Len(toneHex);
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, checked(toneHexLength - 1), 2)));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, 1, checked(toneHexLength - 2)))));
                                 }
                                 if (Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "D", false) != 0 & Operators.CompareString(Strings.Mid(Conversions.ToString(this.DGV[4, e.RowIndex].Value), 1, 1), "O", false) != 0)
                                 {
-                                    string k3value = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[4, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
-                                    k3value = Strings.Replace(k3value, ",", "", 1, -1, 0);
-                                    int lenk4 = Strings.Len(k3value);
-                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k3value, checked(lenk4 - 1), 2)));
-                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(k3value, 1, checked(lenk4 - 2)))));
+                                    string toneHex = Module1_DataPublic.DEC_to_HEX(checked((long)Math.Round(Conversion.Val(Strings.Replace(Conversion.Str(Operators.MultiplyObject(this.DGV[4, e.RowIndex].Value, 10)), " ", "", 1, -1, 0)))));
+                                    toneHex = Strings.Replace(toneHex, ",", "", 1, -1, 0);
+                                    int toneHexLength = Strings.Len(toneHex);
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, checked(toneHexLength - 1), 2)));
+                                    Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, 1, checked(toneHexLength - 2)))));
                                 }
                                 break;
                             }
@@ -470,9 +470,9 @@ namespace Analog1
                         break;
                 }
             }
-            catch (Exception ex17)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex17);
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
         }
