@@ -391,15 +391,13 @@ namespace Analog1
                         if ((Operators.ConditionalCompareObjectEqual(DGV[11, i].Value, "是", false) || Operators.ConditionalCompareObjectEqual(DGV[11, i].Value, "Yes", false)) && Operators.CompareString(Strings.Mid(Conversions.ToString(DGV[2, i].Value), 1, 1), "", false) != 0)
                             if (Operators.CompareString(Strings.Mid(Conversions.ToString(DGV[2, i].Value), 1, 1), "D", false) != 0)
                             {
-                                var lowConverted = Module1_DataPublic.CTCTo(DGV[2, i].Value);
-                                var hexText = Conversions.ToString(lowConverted);
+                                var hexText = Conversions.ToString(Module1_DataPublic.CTCTo(DGV[2, i].Value));
                                 var hexLength = Strings.Len(hexText);
                                 Module1_DataPublic.ReadData[2 * (i + 1) + 6, 4] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(hexText, hexLength - 1, 2))));
                                 Module1_DataPublic.ReadData[2 * (i + 1) + 6, 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(hexText, 1, hexLength - 2))));
                                 if (Operators.CompareString(Strings.Mid(Conversions.ToString(DGV[4, i].Value), 1, 1), "D", false) != 0)
                                 {
-                                    var highConverted = Module1_DataPublic.CTCTo(DGV[4, i].Value);
-                                    hexText = Conversions.ToString(highConverted);
+                                    hexText = Conversions.ToString(Module1_DataPublic.CTCTo(DGV[4, i].Value));
                                     hexLength = Strings.Len(hexText);
                                     Module1_DataPublic.ReadData[2 * (i + 1) + 6, 6] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(hexText, hexLength - 1, 2))));
                                     Module1_DataPublic.ReadData[2 * (i + 1) + 6, 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(hexText, 1, hexLength - 2))));
@@ -434,30 +432,30 @@ namespace Analog1
                         }
                         else
                         {
-                            var lowHexRaw = Module1_DataPublic.DEC_to_HEX(
+                            var rxToneHexRaw = Module1_DataPublic.DEC_to_HEX(
                                 checked((long)Math.Round(
                                     Conversion.Val(
                                         Strings.Replace(Conversion.Str(Operators.MultiplyObject(DGV[2, j].Value, 10)), " ", "")
                                     )
                                 ))
                             );
-                            var lowHex = Strings.Replace(lowHexRaw, ",", "");
-                            int num = Strings.Len(lowHex);
-                            Module1_DataPublic.ReadData[2 * (j + 1) + 6, 4] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(lowHex, num - 1, 2))));
-                            Module1_DataPublic.ReadData[2 * (j + 1) + 6, 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(lowHex, 1, num - 2))));
+                            var rxToneHex = Strings.Replace(rxToneHexRaw, ",", "");
+                            int rxToneHexLength = Strings.Len(rxToneHex);
+                            Module1_DataPublic.ReadData[2 * (j + 1) + 6, 4] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(rxToneHex, rxToneHexLength - 1, 2))));
+                            Module1_DataPublic.ReadData[2 * (j + 1) + 6, 5] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(rxToneHex, 1, rxToneHexLength - 2))));
                             if (Operators.CompareString(Strings.Mid(Conversions.ToString(DGV[4, j].Value), 1, 1), "D", false) != 0 & Operators.CompareString(Strings.Mid(Conversions.ToString(DGV[4, j].Value), 1, 1), "O", false) != 0)
                             {
-                                var highHexRaw = Module1_DataPublic.DEC_to_HEX(
+                                var txToneHexRaw = Module1_DataPublic.DEC_to_HEX(
                                     checked((long)Math.Round(
                                         Conversion.Val(
                                             Strings.Replace(Conversion.Str(Operators.MultiplyObject(DGV[4, j].Value, 10)), " ", "")
                                         )
                                     ))
                                 );
-                                var highHex = Strings.Replace(highHexRaw, ",", "");
-                                int num2 = Strings.Len(highHex);
-                                Module1_DataPublic.ReadData[2 * (j + 1) + 6, 6] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(highHex, num2 - 1, 2))));
-                                Module1_DataPublic.ReadData[2 * (j + 1) + 6, 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(highHex, 1, num2 - 2))));
+                                var txToneHex = Strings.Replace(txToneHexRaw, ",", "");
+                                int txToneHexLength = Strings.Len(txToneHex);
+                                Module1_DataPublic.ReadData[2 * (j + 1) + 6, 6] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(txToneHex, txToneHexLength - 1, 2))));
+                                Module1_DataPublic.ReadData[2 * (j + 1) + 6, 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(txToneHex, 1, txToneHexLength - 2))));
                             }
                         }
 
