@@ -16,7 +16,7 @@ namespace Analog1
             {
                 if (disposing && components != null)
                 {
-                    ((IDisposable)components).Dispose();
+                    components.Dispose();
                 }
             }
             finally

@@ -99,7 +99,7 @@ namespace Analog1
                                 {
                                     checked
                                     {
-                                        Module1_DataPublic.ReadData[channelRow + 1, 8] = (byte)((int)Module1_DataPublic.ReadData[channelRow + 1, 8] | 2);
+                                        Module1_DataPublic.ReadData[channelRow + 1, 8] = (byte)(Module1_DataPublic.ReadData[channelRow + 1, 8] | 2);
                                     }
                                     this.DGV[2, y].Value = "OFF";
                                     this.DGV[4, y].Value = "OFF";
@@ -162,7 +162,7 @@ namespace Analog1
                                 this.DGV[column, y].ReadOnly = false;
                                 column = checked(column + 1);
                             }
-                            if (Conversions.ToBoolean(Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(this.DGV[3, y].Value, null, false), Module1_DataPublic.ReadData[channelRow, 8] == 255), Module1_DataPublic.ReadData[channelRow, 9] == 255)))
+                            if (Conversions.ToBoolean(Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(this.DGV[3, y].Value, null, false), Module1_DataPublic.ReadData[channelRow, 8] == byte.MaxValue), Module1_DataPublic.ReadData[channelRow, 9] == byte.MaxValue)))
                             {
                                 this.DGV[2, y].Value = this.CTCDCS.Items[0];
                                 this.DGV[3, y].Value = this.DGV[1, y].Value;
@@ -358,70 +358,70 @@ namespace Analog1
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, checked(toneHexLength - 1), 2)));
                             Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 7] = checked((byte)Math.Round(Conversion.Val("&H" + Strings.Mid(toneHex, 1, checked(toneHexLength - 2)))));
                         }
-                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] | 2);
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)(Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] | 2);
                         break;
                     case 5:
                         if (Module1_Read_Write.ReadBeginL)
                             return;
-                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 239);
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)(Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 239);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[5, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 16 * this.Column6.Items.IndexOf(this.DGV[5, e.RowIndex].Value)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)(Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 16 * this.Column6.Items.IndexOf(this.DGV[5, e.RowIndex].Value)));
                         }
                         break;
                     case 6:
                         if (Module1_Read_Write.ReadBeginL)
                             return;
-                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 247);
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)(Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 247);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[6, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 8 * this.Column7.Items.IndexOf(this.DGV[6, e.RowIndex].Value)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)(Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 8 * this.Column7.Items.IndexOf(this.DGV[6, e.RowIndex].Value)));
                         }
                         break;
                     case 7:
                         if (Module1_Read_Write.ReadBeginL)
                             return;
-                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 251);
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)(Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 251);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[7, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 4 * this.Column8.Items.IndexOf(this.DGV[7, e.RowIndex].Value)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)(Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 4 * this.Column8.Items.IndexOf(this.DGV[7, e.RowIndex].Value)));
                         }
                         break;
                     case 8:
                         if (Module1_Read_Write.ReadBeginL)
                             return;
-                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 254);
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)(Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 254);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[8, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | this.Column9.Items.IndexOf(this.DGV[8, e.RowIndex].Value)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)(Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | this.Column9.Items.IndexOf(this.DGV[8, e.RowIndex].Value)));
                         }
                         break;
                     case 9:
                         if (Module1_Read_Write.ReadBeginL)
                             return;
-                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 223);
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)(Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 223);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[9, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 32 * this.Column10.Items.IndexOf(this.DGV[9, e.RowIndex].Value)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)(Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 32 * this.Column10.Items.IndexOf(this.DGV[9, e.RowIndex].Value)));
                         }
                         break;
                     case 10:
                         if (Module1_Read_Write.ReadBeginL)
                             return;
-                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 191);
+                        Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)(Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 191);
                         if (Operators.ConditionalCompareObjectNotEqual(this.DGV[10, e.RowIndex].Value, "", false))
                         {
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 64 * this.Column11.Items.IndexOf(this.DGV[10, e.RowIndex].Value)));
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)(Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 64 * this.Column11.Items.IndexOf(this.DGV[10, e.RowIndex].Value)));
                         }
                         break;
                     case 11:
                         {
                             if (Module1_Read_Write.ReadBeginL)
                                 return;
-                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)((int)Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 127);
+                            Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = (byte)(Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] & 127);
                             if (Operators.ConditionalCompareObjectNotEqual(this.DGV[11, e.RowIndex].Value, "", false))
                             {
-                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)((int)Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 128 * this.Column12.Items.IndexOf(this.DGV[11, e.RowIndex].Value)));
+                                Module1_DataPublic.ReadData[checked(2 * (e.RowIndex + 1) + 6), 8] = checked((byte)(Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, 8] | 128 * this.Column12.Items.IndexOf(this.DGV[11, e.RowIndex].Value)));
                             }
 
                             if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "加密", false), Operators.CompareObjectEqual(this.DGV[2, e.RowIndex].Value, "Encrypted", false)))) return;

@@ -732,22 +732,22 @@ namespace Analog1
                 switch ((Dec % 16).ToString())
                 {
                     case "10":
-                        DEC_to_HEX = ("A".ToString()) + DEC_to_HEX;
+                        DEC_to_HEX = "A" + DEC_to_HEX;
                         break;
                     case "11":
-                        DEC_to_HEX = ("B").ToString() + DEC_to_HEX;
+                        DEC_to_HEX = "B" + DEC_to_HEX;
                         break;
                     case "12":
-                        DEC_to_HEX = ("C").ToString() + DEC_to_HEX;
+                        DEC_to_HEX = "C" + DEC_to_HEX;
                         break;
                     case "13":
-                        DEC_to_HEX = ("D").ToString() + DEC_to_HEX;
+                        DEC_to_HEX = "D" + DEC_to_HEX;
                         break;
                     case "14":
-                        DEC_to_HEX = ("E").ToString() + DEC_to_HEX;
+                        DEC_to_HEX = "E" + DEC_to_HEX;
                         break;
                     case "15":
-                        DEC_to_HEX = ("F").ToString() + DEC_to_HEX;
+                        DEC_to_HEX = "F" + DEC_to_HEX;
                         break;
                     default:
                         DEC_to_HEX = (Dec % 16).ToString() + DEC_to_HEX;
