@@ -491,7 +491,7 @@ namespace Analog1
         {
             if (Operators.CompareString(V, ("09ED"), false) == 0)
             {
-                { return ("67.0"); }
+                return ("67.0");
             }
             else if (Operators.CompareString(V, ("088A"), false) == 0)
             {
@@ -706,9 +706,9 @@ namespace Analog1
         {
             short B = 0;
             int i;
-            int Abc = Strings.Len(A);
-            for (i = 1; i <= Abc; i++)
-                B = checked((short)Math.Round(B + (Conversion.Val(Strings.Mid(A, i, 1)) * Math.Pow(8, (Strings.Len(A)) - i))));
+            int digitCount = Strings.Len(A);
+            for (i = 1; i <= digitCount; i++)
+                B = checked((short)Math.Round(B + (Conversion.Val(Strings.Mid(A, i, 1)) * Math.Pow(8, digitCount - i))));
             return B;
         }
         //十进制到八进制的转换
